@@ -136,17 +136,17 @@ namespace SapSystem
                 return;
             }
             Func<XElement, bool> ofNetwork = row => Field(row, "NETWORK") == number;
-            var tables = new Dictionary<string, Tuple<string, IEnumerable<XElement>>>
+            Action<string, string, IEnumerable<XElement>> fillUnlessWithout = (flag, table, rows) =>
             {
-                { "I_WITHOUT_NETWORK", Tuple.Create("E_NETWORK", (IEnumerable<XElement>)new[] { network }) },
-                { "I_WITHOUT_NETWORK_ACTIVITY", Tuple.Create("E_ACTIVITY", activities.Where(ofNetwork)) },
-                { "I_WITHOUT_ACTIVITY_ELEMENT", Tuple.Create("E_ACTIVITY_ELEMENT", elements.Where(ofNetwork)) },
-                { "I_WITHOUT_ACTIVITY_MILESTONE", Tuple.Create("E_ACTIVITY_MILESTONE", milestones.Where(ofNetwork)) },
-                { "I_WITHOUT_COMPONENT", Tuple.Create("E_COMPONENT", Enumerable.Empty<XElement>()) },
-                { "I_WITHOUT_RELATION", Tuple.Create("E_RELATION", relations.Where(row => Field(row, "NETWORK_PREDECESSOR") == number || Field(row, "NETWORK_SUCCESSOR") == number)) },
+                if (Field(call, flag) != "X")
+                    Fill(answer, table, rows);
             };
-            foreach (var table in tables.Where(table => Field(call, table.Key) != "X"))
-                Fill(answer, table.Value.Item1, table.Value.Item2);
+            fillUnlessWithout("I_WITHOUT_NETWORK", "E_NETWORK", new[] { network });
+            fillUnlessWithout("I_WITHOUT_NETWORK_ACTIVITY", "E_ACTIVITY", activities.Where(ofNetwork));
+            fillUnlessWithout("I_WITHOUT_ACTIVITY_ELEMENT", "E_ACTIVITY_ELEMENT", elements.Where(ofNetwork));
+            fillUnlessWithout("I_WITHOUT_ACTIVITY_MILESTONE", "E_ACTIVITY_MILESTONE", milestones.Where(ofNetwork));
+            fillUnlessWithout("I_WITHOUT_COMPONENT", "E_COMPONENT", Enumerable.Empty<XElement>());
+            fillUnlessWithout("I_WITHOUT_RELATION", "E_RELATION", relations.Where(row => Field(row, "NETWORK_PREDECESSOR") == number || Field(row, "NETWORK_SUCCESSOR") == number));
             Return(answer, null, null);
         }
 

@@ -29,7 +29,7 @@ namespace SolvaRix.Tests
             listener.Stop();
         }
 
-        public static BAPI_METHOD_PROJECTTable Methods(string objectType, params string[] keys)
+        static BAPI_METHOD_PROJECTTable Methods(string objectType, params string[] keys)
         {
             var methods = new BAPI_METHOD_PROJECTTable();
             foreach (var key in keys)
