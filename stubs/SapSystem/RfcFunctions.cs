@@ -105,9 +105,10 @@ namespace SapSystem
             if (withProject)
             {
                 var definition = call.Element("I_PROJECT_DEFINITION");
+                string key = Field(definition, "PROJECT_DEFINITION");
                 Project project;
-                if (!projects.TryGetValue(Field(definition, "PROJECT_DEFINITION"), out project))
-                    projects.Add(Field(definition, "PROJECT_DEFINITION"), project = new Project());
+                if (!projects.TryGetValue(key, out project))
+                    projects.Add(key, project = new Project());
                 project.Definition = definition;
                 project.Elements.Keep(call, "I_WBS_ELEMENT_TABLE");
                 project.Hierarchy.Keep(call, "I_WBS_HIERARCHIE_TABLE");

@@ -25,7 +25,7 @@ namespace SolvaRix.Tests
         }
 
         [Fact]
-        public void ProjectMaintainAnswersAMessagePerMethodAndHandsTheTablesBack()
+        public void ProjectMaintainAnswersAMessagePerMethod()
         {
             var messages = new BAPI_METH_MESSAGETable();
             var elements = Elements("PM-1", "PM-1-1", "PM-1-2");
