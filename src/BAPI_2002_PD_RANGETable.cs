@@ -1,6 +1,5 @@
 using System;
 using SAP.Connector;
-using System.Collections;
 
 namespace SolvaRix
 {
@@ -33,6 +32,6 @@ namespace SolvaRix
 		public int IndexOf(BAPI_2002_PD_RANGE value) { return List.IndexOf(value); }
 		public bool Contains(BAPI_2002_PD_RANGE value) { return List.Contains(value); }
 		public void Remove(BAPI_2002_PD_RANGE value) { List.Remove(value); }
-		public void CopyTo(BAPI_2002_PD_RANGE[] array, int index) { ((ICollection)List).CopyTo(array, index); }
+		public void CopyTo(BAPI_2002_PD_RANGE[] array, int index) { List.CopyTo(array, index); }
 	}
 }

@@ -1,6 +1,5 @@
 using System;
 using SAP.Connector;
-using System.Collections;
 
 namespace SolvaRix
 {
@@ -33,6 +32,6 @@ namespace SolvaRix
 		public int IndexOf(BAPI_ACT_ELEMENT value) { return List.IndexOf(value); }
 		public bool Contains(BAPI_ACT_ELEMENT value) { return List.Contains(value); }
 		public void Remove(BAPI_ACT_ELEMENT value) { List.Remove(value); }
-		public void CopyTo(BAPI_ACT_ELEMENT[] array, int index) { ((ICollection)List).CopyTo(array, index); }
+		public void CopyTo(BAPI_ACT_ELEMENT[] array, int index) { List.CopyTo(array, index); }
 	}
 }

@@ -1,7 +1,6 @@
 namespace SolvaRix
 {
 using System;
-using System.Collections;
 using SAP.Connector;
     /// <summary>
     /// Wrapper class for table BAPI_ACT_ELEMENT_EXP
@@ -99,7 +98,7 @@ using SAP.Connector;
         /// <param name="index">Index</param>
         public void CopyTo(BAPI_ACT_ELEMENT_EXP[] array, int index)
         {
-            ((ICollection)base.List).CopyTo(array, index);
+            base.List.CopyTo(array, index);
         }
     }
 }

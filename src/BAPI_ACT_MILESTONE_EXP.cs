@@ -482,7 +482,7 @@ namespace SolvaRix {
         /// every row from that position on.
         /// </summary>
         public void CopyTo(BAPI_ACT_MILESTONE_EXP[] array, int index) {
-            ((System.Collections.ICollection)(base.List)).CopyTo(array, index);
+            base.List.CopyTo(array, index);
         }
     }
 }

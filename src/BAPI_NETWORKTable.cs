@@ -1,5 +1,4 @@
 using System;
-using System.Collections;
 using System.Xml.Serialization;
 using SAP.Connector;
 
@@ -56,7 +55,7 @@ namespace SolvaRix {
 		/// The target array needs space from index onward for all rows.
 		/// </summary>
 		public void CopyTo(BAPI_NETWORK[] array, int index) {
-			((ICollection)List).CopyTo(array, index);
+			List.CopyTo(array, index);
 		}
 	}
 

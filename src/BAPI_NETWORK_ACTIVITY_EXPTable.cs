@@ -1,6 +1,5 @@
 using System;
 using SAP.Connector;
-using System.Collections;
 
 namespace SolvaRix
 {
@@ -33,6 +32,6 @@ namespace SolvaRix
 		public int IndexOf(BAPI_NETWORK_ACTIVITY_EXP value) { return List.IndexOf(value); }
 		public bool Contains(BAPI_NETWORK_ACTIVITY_EXP value) { return List.Contains(value); }
 		public void Remove(BAPI_NETWORK_ACTIVITY_EXP value) { List.Remove(value); }
-		public void CopyTo(BAPI_NETWORK_ACTIVITY_EXP[] array, int index) { ((ICollection)List).CopyTo(array, index); }
+		public void CopyTo(BAPI_NETWORK_ACTIVITY_EXP[] array, int index) { List.CopyTo(array, index); }
 	}
 }

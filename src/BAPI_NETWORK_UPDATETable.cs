@@ -1,5 +1,4 @@
 using System;
-using System.Collections;
 using System.Xml.Serialization;
 using SAP.Connector;
 
@@ -60,7 +59,7 @@ namespace SolvaRix {
 		/// The array must have room from index onward for every row.
 		/// </summary>
 		public void CopyTo(BAPI_NETWORK_UPDATE[] array, int index) {
-			((ICollection)List).CopyTo(array, index);
+			List.CopyTo(array, index);
 		}
 	}
 
