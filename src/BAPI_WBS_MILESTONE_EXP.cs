@@ -83,10 +83,9 @@ namespace SolvaRix
         }
 
         /// <summary>
-        /// Hex offsets follow the same chain as the decimal ones: 0x24 = 36 = 12 + 24, and 0x48 =
-        /// 72 = 24 + 48.
+        /// The offsets follow the same chain: 36 = 12 + 24, and 72 = 24 + 48.
         /// </summary>
-        [RfcField(AbapName="MILESTONE_USAGE", RfcType=RFCTYPE.RFCTYPE_CHAR, Length=5, Length2=10, Offset=0x24, Offset2=0x48), XmlElement("MILESTONE_USAGE", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [RfcField(AbapName="MILESTONE_USAGE", RfcType=RFCTYPE.RFCTYPE_CHAR, Length=5, Length2=10, Offset=36, Offset2=72), XmlElement("MILESTONE_USAGE", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string Milestone_Usage
         {
             get
@@ -100,9 +99,9 @@ namespace SolvaRix
         }
 
         /// <summary>
-        /// 0x29 = 41 = 36 + 5, and 0x52 = 82 = 72 + 10.
+        /// 41 = 36 + 5, and 82 = 72 + 10.
         /// </summary>
-        [RfcField(AbapName="DESCRIPTION", RfcType=RFCTYPE.RFCTYPE_CHAR, Length=40, Length2=80, Offset=0x29, Offset2=0x52), XmlElement("DESCRIPTION", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [RfcField(AbapName="DESCRIPTION", RfcType=RFCTYPE.RFCTYPE_CHAR, Length=40, Length2=80, Offset=41, Offset2=82), XmlElement("DESCRIPTION", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string Description
         {
             get
@@ -119,7 +118,7 @@ namespace SolvaRix
         /// DATE fields are 8 characters (YYYYMMDD) held as a string. An unset date arrives as
         /// whatever the connector maps the initial value to, not as a DateTime.
         /// </summary>
-        [XmlElement("SCHED_MILESTONE_DATE_BASIC", Form=System.Xml.Schema.XmlSchemaForm.Unqualified), RfcField(AbapName="SCHED_MILESTONE_DATE_BASIC", RfcType=RFCTYPE.RFCTYPE_DATE, Length=8, Length2=0x10, Offset=0x51, Offset2=0xa2)]
+        [XmlElement("SCHED_MILESTONE_DATE_BASIC", Form=System.Xml.Schema.XmlSchemaForm.Unqualified), RfcField(AbapName="SCHED_MILESTONE_DATE_BASIC", RfcType=RFCTYPE.RFCTYPE_DATE, Length=8, Length2=16, Offset=81, Offset2=162)]
         public string Sched_Milestone_Date_Basic
         {
             get
@@ -133,9 +132,9 @@ namespace SolvaRix
         }
 
         /// <summary>
-        /// TIME fields are 6 characters (HHMMSS). 0x59 = 89 = 81 + 8.
+        /// TIME fields are 6 characters (HHMMSS). 89 = 81 + 8.
         /// </summary>
-        [RfcField(AbapName="SCHED_MILESTONE_TIME_BASIC", RfcType=RFCTYPE.RFCTYPE_TIME, Length=6, Length2=12, Offset=0x59, Offset2=0xb2), XmlElement("SCHED_MILESTONE_TIME_BASIC", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [RfcField(AbapName="SCHED_MILESTONE_TIME_BASIC", RfcType=RFCTYPE.RFCTYPE_TIME, Length=6, Length2=12, Offset=89, Offset2=178), XmlElement("SCHED_MILESTONE_TIME_BASIC", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string Sched_Milestone_Time_Basic
         {
             get
@@ -148,7 +147,7 @@ namespace SolvaRix
             }
         }
 
-        [XmlElement("SCHED_MILESTONE_DATE_FORECAST", Form=System.Xml.Schema.XmlSchemaForm.Unqualified), RfcField(AbapName="SCHED_MILESTONE_DATE_FORECAST", RfcType=RFCTYPE.RFCTYPE_DATE, Length=8, Length2=0x10, Offset=0x5f, Offset2=190)]
+        [XmlElement("SCHED_MILESTONE_DATE_FORECAST", Form=System.Xml.Schema.XmlSchemaForm.Unqualified), RfcField(AbapName="SCHED_MILESTONE_DATE_FORECAST", RfcType=RFCTYPE.RFCTYPE_DATE, Length=8, Length2=16, Offset=95, Offset2=190)]
         public string Sched_Milestone_Date_Forecast
         {
             get
@@ -161,7 +160,7 @@ namespace SolvaRix
             }
         }
 
-        [XmlElement("SCHED_MILESTONE_TIME_FORECAST", Form=System.Xml.Schema.XmlSchemaForm.Unqualified), RfcField(AbapName="SCHED_MILESTONE_TIME_FORECAST", RfcType=RFCTYPE.RFCTYPE_TIME, Length=6, Length2=12, Offset=0x67, Offset2=0xce)]
+        [XmlElement("SCHED_MILESTONE_TIME_FORECAST", Form=System.Xml.Schema.XmlSchemaForm.Unqualified), RfcField(AbapName="SCHED_MILESTONE_TIME_FORECAST", RfcType=RFCTYPE.RFCTYPE_TIME, Length=6, Length2=12, Offset=103, Offset2=206)]
         public string Sched_Milestone_Time_Forecast
         {
             get
@@ -174,7 +173,7 @@ namespace SolvaRix
             }
         }
 
-        [RfcField(AbapName="FIXED_MILESTONE_DATE_BASIC", RfcType=RFCTYPE.RFCTYPE_DATE, Length=8, Length2=0x10, Offset=0x6d, Offset2=0xda), XmlElement("FIXED_MILESTONE_DATE_BASIC", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [RfcField(AbapName="FIXED_MILESTONE_DATE_BASIC", RfcType=RFCTYPE.RFCTYPE_DATE, Length=8, Length2=16, Offset=109, Offset2=218), XmlElement("FIXED_MILESTONE_DATE_BASIC", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string Fixed_Milestone_Date_Basic
         {
             get
@@ -187,7 +186,7 @@ namespace SolvaRix
             }
         }
 
-        [RfcField(AbapName="FIXED_MILESTONE_TIME_BASIC", RfcType=RFCTYPE.RFCTYPE_TIME, Length=6, Length2=12, Offset=0x75, Offset2=0xea), XmlElement("FIXED_MILESTONE_TIME_BASIC", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [RfcField(AbapName="FIXED_MILESTONE_TIME_BASIC", RfcType=RFCTYPE.RFCTYPE_TIME, Length=6, Length2=12, Offset=117, Offset2=234), XmlElement("FIXED_MILESTONE_TIME_BASIC", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string Fixed_Milestone_Time_Basic
         {
             get
@@ -200,7 +199,7 @@ namespace SolvaRix
             }
         }
 
-        [XmlElement("FIXED_MILESTONE_DATE_FORECAST", Form=System.Xml.Schema.XmlSchemaForm.Unqualified), RfcField(AbapName="FIXED_MILESTONE_DATE_FORECAST", RfcType=RFCTYPE.RFCTYPE_DATE, Length=8, Length2=0x10, Offset=0x7b, Offset2=0xf6)]
+        [XmlElement("FIXED_MILESTONE_DATE_FORECAST", Form=System.Xml.Schema.XmlSchemaForm.Unqualified), RfcField(AbapName="FIXED_MILESTONE_DATE_FORECAST", RfcType=RFCTYPE.RFCTYPE_DATE, Length=8, Length2=16, Offset=123, Offset2=246)]
         public string Fixed_Milestone_Date_Forecast
         {
             get
@@ -213,7 +212,7 @@ namespace SolvaRix
             }
         }
 
-        [XmlElement("FIXED_MILESTONE_TIME_FORECAST", Form=System.Xml.Schema.XmlSchemaForm.Unqualified), RfcField(AbapName="FIXED_MILESTONE_TIME_FORECAST", RfcType=RFCTYPE.RFCTYPE_TIME, Length=6, Length2=12, Offset=0x83, Offset2=0x106)]
+        [XmlElement("FIXED_MILESTONE_TIME_FORECAST", Form=System.Xml.Schema.XmlSchemaForm.Unqualified), RfcField(AbapName="FIXED_MILESTONE_TIME_FORECAST", RfcType=RFCTYPE.RFCTYPE_TIME, Length=6, Length2=12, Offset=131, Offset2=262)]
         public string Fixed_Milestone_Time_Forecast
         {
             get
@@ -226,7 +225,7 @@ namespace SolvaRix
             }
         }
 
-        [RfcField(AbapName="ACTUAL_DATE", RfcType=RFCTYPE.RFCTYPE_DATE, Length=8, Length2=0x10, Offset=0x89, Offset2=0x112), XmlElement("ACTUAL_DATE", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [RfcField(AbapName="ACTUAL_DATE", RfcType=RFCTYPE.RFCTYPE_DATE, Length=8, Length2=16, Offset=137, Offset2=274), XmlElement("ACTUAL_DATE", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string Actual_Date
         {
             get
@@ -239,7 +238,7 @@ namespace SolvaRix
             }
         }
 
-        [RfcField(AbapName="ACTUAL_TIME", RfcType=RFCTYPE.RFCTYPE_TIME, Length=6, Length2=12, Offset=0x91, Offset2=290), XmlElement("ACTUAL_TIME", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [RfcField(AbapName="ACTUAL_TIME", RfcType=RFCTYPE.RFCTYPE_TIME, Length=6, Length2=12, Offset=145, Offset2=290), XmlElement("ACTUAL_TIME", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string Actual_Time
         {
             get
@@ -252,7 +251,7 @@ namespace SolvaRix
             }
         }
 
-        [RfcField(AbapName="LATEST_DATES_INDICATOR", RfcType=RFCTYPE.RFCTYPE_CHAR, Length=1, Length2=2, Offset=0x97, Offset2=0x12e), XmlElement("LATEST_DATES_INDICATOR", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [RfcField(AbapName="LATEST_DATES_INDICATOR", RfcType=RFCTYPE.RFCTYPE_CHAR, Length=1, Length2=2, Offset=151, Offset2=302), XmlElement("LATEST_DATES_INDICATOR", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string Latest_Dates_Indicator
         {
             get
@@ -265,7 +264,7 @@ namespace SolvaRix
             }
         }
 
-        [RfcField(AbapName="OFFSET_START_END_INDICATOR", RfcType=RFCTYPE.RFCTYPE_CHAR, Length=1, Length2=2, Offset=0x98, Offset2=0x130), XmlElement("OFFSET_START_END_INDICATOR", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [RfcField(AbapName="OFFSET_START_END_INDICATOR", RfcType=RFCTYPE.RFCTYPE_CHAR, Length=1, Length2=2, Offset=152, Offset2=304), XmlElement("OFFSET_START_END_INDICATOR", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string Offset_Start_End_Indicator
         {
             get
@@ -280,11 +279,11 @@ namespace SolvaRix
 
         /// <summary>
         /// Packed (BCD) fields keep the same byte length in both layouts, since their bytes are not
-        /// characters. Here 3 packed bytes give 0x99 + 3 = 0x9c for the next field. In the two-byte
-        /// layout, 0x132 + 3 = 309, but the next character field starts at 310. That gap is a pad
+        /// characters. Here 3 packed bytes give 153 + 3 = 156 for the next field. In the two-byte
+        /// layout, 306 + 3 = 309, but the next character field starts at 310. That gap is a pad
         /// byte that keeps character data on an even offset.
         /// </summary>
-        [XmlElement("OFFSET_MILESTONE_DATE", Form=System.Xml.Schema.XmlSchemaForm.Unqualified), RfcField(AbapName="OFFSET_MILESTONE_DATE", RfcType=RFCTYPE.RFCTYPE_BCD, Length=3, Length2=3, Offset=0x99, Offset2=0x132)]
+        [XmlElement("OFFSET_MILESTONE_DATE", Form=System.Xml.Schema.XmlSchemaForm.Unqualified), RfcField(AbapName="OFFSET_MILESTONE_DATE", RfcType=RFCTYPE.RFCTYPE_BCD, Length=3, Length2=3, Offset=153, Offset2=306)]
         public decimal Offset_Milestone_Date
         {
             get
@@ -298,9 +297,9 @@ namespace SolvaRix
         }
 
         /// <summary>
-        /// 310 = 0x136, which is even, after one padding byte following the packed value.
+        /// 310 is even, after one padding byte following the packed value.
         /// </summary>
-        [RfcField(AbapName="OFFSET_MILESTONE_DATE_UNIT", RfcType=RFCTYPE.RFCTYPE_CHAR, Length=3, Length2=6, Offset=0x9c, Offset2=310), XmlElement("OFFSET_MILESTONE_DATE_UNIT", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [RfcField(AbapName="OFFSET_MILESTONE_DATE_UNIT", RfcType=RFCTYPE.RFCTYPE_CHAR, Length=3, Length2=6, Offset=156, Offset2=310), XmlElement("OFFSET_MILESTONE_DATE_UNIT", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string Offset_Milestone_Date_Unit
         {
             get
@@ -313,7 +312,7 @@ namespace SolvaRix
             }
         }
 
-        [XmlElement("OFFSET_MILESTONE_DATE_UNIT_ISO", Form=System.Xml.Schema.XmlSchemaForm.Unqualified), RfcField(AbapName="OFFSET_MILESTONE_DATE_UNIT_ISO", RfcType=RFCTYPE.RFCTYPE_CHAR, Length=3, Length2=6, Offset=0x9f, Offset2=0x13c)]
+        [XmlElement("OFFSET_MILESTONE_DATE_UNIT_ISO", Form=System.Xml.Schema.XmlSchemaForm.Unqualified), RfcField(AbapName="OFFSET_MILESTONE_DATE_UNIT_ISO", RfcType=RFCTYPE.RFCTYPE_CHAR, Length=3, Length2=6, Offset=159, Offset2=316)]
         public string Offset_Milestone_Date_Unit_Iso
         {
             get
@@ -327,10 +326,10 @@ namespace SolvaRix
         }
 
         /// <summary>
-        /// A 2-byte packed field holds three digits. 0x13c = 316 + 6 = 322 = 0x142, and the next
-        /// field starts at 324 = 0x144, so no padding is needed.
+        /// A 2-byte packed field holds three digits. 316 + 6 = 322, and the next field starts
+        /// at 324, so no padding is needed.
         /// </summary>
-        [RfcField(AbapName="OFFSET_PERCENTAGE", RfcType=RFCTYPE.RFCTYPE_BCD, Length=2, Length2=2, Offset=0xa2, Offset2=0x142), XmlElement("OFFSET_PERCENTAGE", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [RfcField(AbapName="OFFSET_PERCENTAGE", RfcType=RFCTYPE.RFCTYPE_BCD, Length=2, Length2=2, Offset=162, Offset2=322), XmlElement("OFFSET_PERCENTAGE", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public decimal Offset_Percentage
         {
             get
@@ -343,7 +342,7 @@ namespace SolvaRix
             }
         }
 
-        [RfcField(AbapName="TREND_ANALYSIS_INDICATOR", RfcType=RFCTYPE.RFCTYPE_CHAR, Length=1, Length2=2, Offset=0xa4, Offset2=0x144), XmlElement("TREND_ANALYSIS_INDICATOR", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [RfcField(AbapName="TREND_ANALYSIS_INDICATOR", RfcType=RFCTYPE.RFCTYPE_CHAR, Length=1, Length2=2, Offset=164, Offset2=324), XmlElement("TREND_ANALYSIS_INDICATOR", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string Trend_Analysis_Indicator
         {
             get
@@ -356,7 +355,7 @@ namespace SolvaRix
             }
         }
 
-        [XmlElement("EARNED_VALUE_INDICATOR", Form=System.Xml.Schema.XmlSchemaForm.Unqualified), RfcField(AbapName="EARNED_VALUE_INDICATOR", RfcType=RFCTYPE.RFCTYPE_CHAR, Length=1, Length2=2, Offset=0xa5, Offset2=0x146)]
+        [XmlElement("EARNED_VALUE_INDICATOR", Form=System.Xml.Schema.XmlSchemaForm.Unqualified), RfcField(AbapName="EARNED_VALUE_INDICATOR", RfcType=RFCTYPE.RFCTYPE_CHAR, Length=1, Length2=2, Offset=165, Offset2=326)]
         public string Earned_Value_Indicator
         {
             get
@@ -373,7 +372,7 @@ namespace SolvaRix
         /// Three NUM characters held as text rather than as a number, so any arithmetic needs an
         /// explicit parse.
         /// </summary>
-        [XmlElement("PERCENTAGE_OF_COMPLETION", Form=System.Xml.Schema.XmlSchemaForm.Unqualified), RfcField(AbapName="PERCENTAGE_OF_COMPLETION", RfcType=RFCTYPE.RFCTYPE_NUM, Length=3, Length2=6, Offset=0xa6, Offset2=0x148)]
+        [XmlElement("PERCENTAGE_OF_COMPLETION", Form=System.Xml.Schema.XmlSchemaForm.Unqualified), RfcField(AbapName="PERCENTAGE_OF_COMPLETION", RfcType=RFCTYPE.RFCTYPE_NUM, Length=3, Length2=6, Offset=166, Offset2=328)]
         public string Percentage_Of_Completion
         {
             get
@@ -386,7 +385,7 @@ namespace SolvaRix
             }
         }
 
-        [XmlElement("SALES_DOC_DATE_INIDICATOR", Form=System.Xml.Schema.XmlSchemaForm.Unqualified), RfcField(AbapName="SALES_DOC_DATE_INIDICATOR", RfcType=RFCTYPE.RFCTYPE_CHAR, Length=1, Length2=2, Offset=0xa9, Offset2=0x14e)]
+        [XmlElement("SALES_DOC_DATE_INIDICATOR", Form=System.Xml.Schema.XmlSchemaForm.Unqualified), RfcField(AbapName="SALES_DOC_DATE_INIDICATOR", RfcType=RFCTYPE.RFCTYPE_CHAR, Length=1, Length2=2, Offset=169, Offset2=334)]
         public string Sales_Doc_Date_Inidicator
         {
             get
@@ -402,9 +401,9 @@ namespace SolvaRix
         /// <summary>
         /// Decimals=2 over 3 packed bytes gives five digits with two after the point, so the
         /// largest value is 999.99. In the single-byte layout, 170 = 169 + 1. In the two-byte
-        /// layout, 0x150 = 336 and the field ends at 339.
+        /// layout, it starts at 336 and ends at 339.
         /// </summary>
-        [XmlElement("INVOICE_PERCENTAGE", Form=System.Xml.Schema.XmlSchemaForm.Unqualified), RfcField(AbapName="INVOICE_PERCENTAGE", RfcType=RFCTYPE.RFCTYPE_BCD, Length=3, Length2=3, Decimals=2, Offset=170, Offset2=0x150)]
+        [XmlElement("INVOICE_PERCENTAGE", Form=System.Xml.Schema.XmlSchemaForm.Unqualified), RfcField(AbapName="INVOICE_PERCENTAGE", RfcType=RFCTYPE.RFCTYPE_BCD, Length=3, Length2=3, Decimals=2, Offset=170, Offset2=336)]
         public decimal Invoice_Percentage
         {
             get
@@ -418,10 +417,10 @@ namespace SolvaRix
         }
 
         /// <summary>
-        /// Two-byte offset 0x154 = 340 follows one pad byte after the packed invoice percentage. In
-        /// the single-byte layout, 0xad = 173 = 170 + 3.
+        /// Two-byte offset 340 follows one pad byte after the packed invoice percentage. In
+        /// the single-byte layout, 173 = 170 + 3.
         /// </summary>
-        [RfcField(AbapName="DELETION_FLAG", RfcType=RFCTYPE.RFCTYPE_CHAR, Length=1, Length2=2, Offset=0xad, Offset2=0x154), XmlElement("DELETION_FLAG", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [RfcField(AbapName="DELETION_FLAG", RfcType=RFCTYPE.RFCTYPE_CHAR, Length=1, Length2=2, Offset=173, Offset2=340), XmlElement("DELETION_FLAG", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string Deletion_Flag
         {
             get
